@@ -1,0 +1,20 @@
+using Autodesk.Revit.DB;
+
+namespace ZaldaRel.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasurers
+{
+    /// <summary>
+    /// Pairs a dimension with its tag; both properties are settable and the constructor accepts
+    /// null.
+    /// </summary>
+    public class DimensionAndTag
+    {
+        public Dimension Dimension { get; set; }
+        public IndependentTag Tag { get; set; }
+
+        public DimensionAndTag(Dimension dimension, IndependentTag tag)
+        {
+            Dimension = dimension;
+            Tag = tag;
+        }
+    }
+}
