@@ -1,5 +1,4 @@
 using ZaldaRel.HelpWindow.ToolTipModlessWindow;
-using ZaldaRel.TreeListViewControl.TreeListViewCustom;
 using ZaldaRel.Wpf.Common;
 using ZaldaRel.Wpf.Controls;
 using ZaldaRel.Wpf.Extensions;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
 using ZaldaRel.BimTreeCore.UI.ParametersSelection;
-using ZaldaRel.ModalContentPresenter.Views;
 using ZaldaRel.Wpf.Preload;
 
 namespace ZaldaRel.BimTreeCore.UI.Grouping

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows;
-using ZaldaRel.ModalContentPresenter.Views;
 using ZaldaRel.Wpf.Preload;
 
 namespace ZaldaRel.BimTreeCore.UI.ParametersSelection;

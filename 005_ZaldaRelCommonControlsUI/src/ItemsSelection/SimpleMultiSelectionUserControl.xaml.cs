@@ -1,9 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using ZaldaRel.CommonControls.Extensions;
-using ZaldaRel.CommonControls.UI.Helpers;
-using ZaldaRel.UI.Common;
 using UserControl = System.Windows.Controls.UserControl;
 
 namespace ZaldaRel.CommonControls.UI.ItemsSelection

@@ -1,0 +1,5 @@
+namespace ZaldaRel.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

@@ -1,0 +1,5 @@
+namespace ZaldaRel.GeometryAnalyzer.Models;
+
+public class FaceInfo
+{
+}

@@ -1,0 +1,12 @@
+namespace ZaldaRel.CommonControls.UI.DialogService;
+
+public enum MessageDialogIcon
+{
+	None,
+	Information,
+	Success,
+	Warning,
+	Error,
+	Question,
+	Exclamation
+}

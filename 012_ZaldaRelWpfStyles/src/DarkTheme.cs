@@ -1,0 +1,5 @@
+namespace ZaldaRel.Wpf.Styles;
+
+public class DarkTheme : IThemeResources
+{
+}

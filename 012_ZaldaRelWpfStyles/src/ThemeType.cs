@@ -1,0 +1,7 @@
+namespace ZaldaRel.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

@@ -1,0 +1,6 @@
+namespace ZaldaRel.BimCore.Enums;
+
+public enum ParameterSource
+{
+    Calculated
+}

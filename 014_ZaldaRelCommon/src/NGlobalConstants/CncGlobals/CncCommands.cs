@@ -1,0 +1,8 @@
+namespace ZaldaRel.NGlobalConstants.CncGlobals;
+
+public static class CncCommands
+{
+    public enum CncCommand
+    {
+    }
+}

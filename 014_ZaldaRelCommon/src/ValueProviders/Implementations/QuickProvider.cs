@@ -1,0 +1,18 @@
+using ZaldaRel.Common.ValueProviders.Interfaces;
+
+namespace ZaldaRel.Common.ValueProviders.Implementations;
+
+/// <summary>
+/// Provides the value it was made with.
+/// </summary>
+public class QuickProvider<T> : IValueProvider<T>
+{
+    private readonly T _value;
+
+    public QuickProvider(T value)
+    {
+        _value = value;
+    }
+
+    public T Provide() => _value;
+}
