@@ -17,7 +17,8 @@ public static class SharedResources
     {
         _resources ??= new ResourceDictionary
         {
-            Source = new Uri("pack://application:,,,/ZaldaRel.Wpf.Common;component/src/Controls/SharedResources.xaml")
+            // A relative pack URI resolves with no WPF Application, as inside the host.
+            Source = new Uri("/ZaldaRel.Wpf.Common;component/src/Controls/SharedResources.xaml", UriKind.Relative)
         };
         return _resources[key];
     }
