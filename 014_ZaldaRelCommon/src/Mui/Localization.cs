@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Globalization;
 using System.Reflection;
 using System.Resources;
@@ -12,6 +13,11 @@ namespace Ac.Mui;
 /// </summary>
 public static class Localization
 {
+    /// <summary>
+    /// One manager per assembly, so its resource sets are read once, not on every lookup.
+    /// </summary>
+    private static readonly ConcurrentDictionary<Assembly, ResourceManager> ResourceManagers = new();
+
     public static string Language { get; set; } = "en";
 
     /// <summary>
@@ -23,7 +29,7 @@ public static class Localization
     {
         try
         {
-            var resources = new ResourceManager(assembly.GetName().Name + ".Mui", assembly);
+            var resources = ResourceManagers.GetOrAdd(assembly, a => new ResourceManager(a.GetName().Name + ".Mui", a));
             return resources.GetString(mlCode, CultureInfo.GetCultureInfo(language ?? Language)) ?? defaultValue;
         }
         catch (MissingManifestResourceException)
