@@ -18,7 +18,7 @@ namespace ZaldaRel.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality
 
         /// <summary>
         /// v, -v and any multiple of v hash alike: the normalized vector is turned so that its first
-        /// non-zero rounded coordinate is positive. Zero is always +0.0, as -0.0 hashes apart from it.
+        /// non-zero rounded coordinate is positive. A zero coordinate is taken as +0.0 whatever its sign.
         /// </summary>
         public int GetHashCode(XYZ vector)
         {
