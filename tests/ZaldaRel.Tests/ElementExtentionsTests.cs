@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using Xunit;
 using ZaldaRel.ElementExtentions.StorageClasses;
+using ZaldaRel.ElementExtentions.StorageClasses.CNC.DataClasses;
 
 namespace ZaldaRel.Tests;
 
@@ -36,5 +38,18 @@ public class ElementExtentionsTests
 
         data.Delete(inserted);
         Assert.Equal(new[] { other, second }, data.Items);
+    }
+
+    [Fact]
+    public void CncCommandInfoSettersTellTheBoundView()
+    {
+        var info = new CncCommandInfo();
+        var changed = new List<string?>();
+        info.PropertyChanged += (_, e) => changed.Add(e.PropertyName);
+
+        info.CommandCode = "A1";
+        info.CommandLength = 2.5;
+
+        Assert.Equal(new[] { nameof(CncCommandInfo.CommandCode), nameof(CncCommandInfo.CommandLength) }, changed);
     }
 }
