@@ -10,8 +10,7 @@ namespace ZaldaRel.SmartBrowser.Mui {
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string GetString(string mlCode, string defaultValue = "") {
-			string localizationResult = Localization.GetString(System.Reflection.Assembly.GetExecutingAssembly(), mlCode, defaultValue, null, false, false);
-			return localizationResult;
+			return Localization.GetString(Assembly.GetExecutingAssembly(), mlCode, defaultValue, null, false, false);
 		}
 
 		public static void SetControlsText(System.Windows.Forms.Control container) {

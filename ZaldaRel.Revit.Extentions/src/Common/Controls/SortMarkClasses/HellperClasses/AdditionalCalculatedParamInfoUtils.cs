@@ -17,14 +17,12 @@ public static class AdditionalCalculatedParamInfoUtils
 
     public static ParamInfo ConstructByConfigurationParamInfo()
     {
-        var param = new ParamInfo(ByConfigParamGuid , TranslationUtilities.GetText("globalCaptionParameterByConfiguration", "<Select Predefined Configuration with Parameter>"));
-        return param;
+        return new ParamInfo(ByConfigParamGuid , TranslationUtilities.GetText("globalCaptionParameterByConfiguration", "<Select Predefined Configuration with Parameter>"));
     }
 
     public static ParamInfo ConstructCreateSharedParamParamInfo()
     {
-        var param = new ParamInfo(CreateSharedParamGuid, TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem", "<Create New Shared Parameter>"));
-        return param;
+        return new ParamInfo(CreateSharedParamGuid, TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem", "<Create New Shared Parameter>"));
     }
 
 
@@ -35,11 +33,10 @@ public static class AdditionalCalculatedParamInfoUtils
     /// </summary>
     public static ParameterInfo ConstructCreateSharedParamParameterInfo()
     {
-        var param = new ParameterInfo(TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem", "<Create New Shared Parameter>"), StorageType.None)
+        return new ParameterInfo(TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem", "<Create New Shared Parameter>"), StorageType.None)
         {
             Virtual = true , Uid = CreateSharedParamGuid
         };
-        return param;
     }
 
     /// <summary>
@@ -47,7 +44,7 @@ public static class AdditionalCalculatedParamInfoUtils
     /// </summary>
     public static ParamInfo ConstructSortMarkNumberParameterData()
     {
-        var param = new ParamInfo
+        return new ParamInfo
         {
             Uid = CalculatedSortMarkParamGuid ,
             Name = TranslationUtilities.GetText("globalCaptionSortMarkNumber", "Sort Mark Number") ,
@@ -55,7 +52,6 @@ public static class AdditionalCalculatedParamInfoUtils
             ParamStorageType = StorageType.Integer ,
             IsReadOnly = true
         };
-        return param;
     }
 
     /// <summary>
