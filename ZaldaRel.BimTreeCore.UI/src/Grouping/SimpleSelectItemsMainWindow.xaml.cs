@@ -34,7 +34,7 @@ namespace ZaldaRel.BimTreeCore.UI.Grouping
             Loaded -= MainView_Loaded;
         }
 
-        private new void ViewClosing(object? sender, CancelEventArgs e)
+        private void ViewClosing(object? sender, CancelEventArgs e)
         {
             var vm = (Wpf.Extensions.Base.ViewModelBase)DataContext;
             if (!vm.CanClose(null))

@@ -28,7 +28,7 @@ public partial class SelectParametersMainView : Window
         Loaded -= MainView_Loaded;
     }
 
-    private new void ViewClosing(object? sender, CancelEventArgs e)
+    private void ViewClosing(object? sender, CancelEventArgs e)
     {
         var vm = (Wpf.Extensions.Base.ViewModelBase)DataContext;
         if (!vm.CanClose(null))
