@@ -14,13 +14,13 @@ namespace ZaldaRel.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
     /// </summary>
     public class SingleElementMeasurerGeneric : IElementMeasurer<Element>
     {
-        DocumentContainer _docH;
+        DocumentContainer _documentContainer;
         ElementMeasureRule _measurementRule;
         DimensionTypesRepository _dimensionTypeProvider;
         View _view;
-        public SingleElementMeasurerGeneric(DocumentContainer docH, ElementMeasureRule rule, DimensionTypesRepository dimensionTypeProvider, View view)
+        public SingleElementMeasurerGeneric(DocumentContainer documentContainer, ElementMeasureRule rule, DimensionTypesRepository dimensionTypeProvider, View view)
         {
-            _docH = docH;
+            _documentContainer = documentContainer;
             _measurementRule = rule;
             _dimensionTypeProvider = dimensionTypeProvider;
             _view = view;
@@ -41,11 +41,11 @@ namespace ZaldaRel.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
                 // the UI document.
                 if (_view != null)
                 {
-                    elementMeasurer = new ElementMeasurerGeneric(_docH.UiDoc, new QuickProvider<View>(_view));
+                    elementMeasurer = new ElementMeasurerGeneric(_documentContainer.UiDoc, new QuickProvider<View>(_view));
                 }
                 else
                 {
-                    elementMeasurer = new ElementMeasurerGeneric(_docH.UiDoc);
+                    elementMeasurer = new ElementMeasurerGeneric(_documentContainer.UiDoc);
                 }
                 // The dimension type must be set before MeasureElement runs, since the dimensioner
                 // uses it when creating dimensions.
