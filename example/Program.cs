@@ -1,4 +1,4 @@
-// The one short example: the beams of a stand-in document, listed and dimensioned through the parts.
+// Example: the beams of a stand-in document, listed and dimensioned through the libraries.
 using System;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
